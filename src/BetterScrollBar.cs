@@ -21,7 +21,7 @@ namespace BetterScrollBar
         /// </summary>
         public void OnGUI()
         {
-            Texture2D texture = Texture2D.redTexture;
+            Texture2D texture = new Texture2D(size, size);
 
             for (int x = 0; x < size; x++)
             {

@@ -23,7 +23,8 @@ public record struct Color(float r, float g, float b, float a);
 
 public class Texture2D : Object
 {
-    public static Texture2D redTexture = new() { name = "redTexture" };
+    public Texture2D() { }
+    public Texture2D(int width, int height) { }
     public void SetPixel(int x, int y, Color color) { }
     public void Apply() { }
 }
